@@ -12,22 +12,24 @@ class DevExpressXtraGaugesCoreLocalizedDescriptionAttribute: DescriptionAttribut
 	}
 	public override string Description {
 		get {
-			if(!this.loaded) {
-				this.loaded = true;
-				if(rm == null) {
-					// Double-checked lock so concurrent first reads create one shared
-					// ResourceManager.
-					lock(typeof(DevExpressXtraGaugesCoreLocalizedDescriptionAttribute)) {
-						if(rm == null)
-							rm = new ResourceManager("DevExpress.XtraGauges.Core.Descriptions", typeof(DevExpressXtraGaugesCoreLocalizedDescriptionAttribute).Assembly);
+			lock(this) {
+				if(!this.loaded) {
+					if(rm == null) {
+						// Double-checked lock so concurrent first reads create one shared
+						// ResourceManager.
+						lock(typeof(DevExpressXtraGaugesCoreLocalizedDescriptionAttribute)) {
+							if(rm == null)
+								rm = new ResourceManager("DevExpress.XtraGauges.Core.Descriptions", typeof(DevExpressXtraGaugesCoreLocalizedDescriptionAttribute).Assembly);
+						}
 					}
+					// The constructor argument is a resource key; the lookup result replaces it. If
+					// the key is missing, GetString returns null, so later reads give null rather than
+					// the key.
+					DescriptionValue = rm.GetString(base.Description);
+					this.loaded = true;
 				}
-				// The constructor argument is a resource key; the lookup result replaces it. If
-				// the key is missing, GetString returns null, so later reads give null rather than
-				// the key.
-				DescriptionValue = rm.GetString(base.Description);
+				return base.Description;
 			}
-			return base.Description;
 		}
 	}
 }
